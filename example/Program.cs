@@ -7,7 +7,7 @@ var scene = new HelpScene();
 foreach (var word in args.Prepend("Start"))
 {
     scene.Send(word);
-    Console.WriteLine($"=> {word}: panel {(scene.helpshow.activeSelf ? "open" : "closed")}, slide {(scene.helpshow.GetComponent<TweenPosition>().enabled ? "started" : "not started")}, picture {scene.helppic.GetComponent<UISprite>().spriteName}, pages {string.Join(" ", scene.pages.Select(page => page.GetComponent<UISprite>().color is var color && color == Color.red ? "red" : color == Color.green ? "green" : "white"))}, tooltip \"{UITooltip.text}\"");
+    Console.WriteLine($"=> {word}: panel {(scene.helpshow.activeSelf ? "open" : "closed")}, slide {(scene.helpshow.GetComponent<TweenPosition>().enabled ? "started" : "not started")}, picture {scene.helppic.GetComponent<UISprite>().spriteName ?? "none"}, pages {string.Join(" ", scene.pages.Select(page => page.GetComponent<UISprite>().color is var color && color == Color.red ? "red" : color == Color.green ? "green" : "white"))}, tooltip \"{UITooltip.text}\"");
 }
 
 public class HelpScene
