@@ -66,9 +66,7 @@ public class _OnTooltip : MonoBehaviour {
         titletrans.GetComponent<Transform>().localScale = new Vector3(100,53,1);
 			
         // Only active child sprites are returned; any sprite named NextTechbtn is reset to green.
-        UISprite[] arryTrans = helpshow.GetComponentsInChildren<UISprite>();
-		
-        foreach (UISprite sprite in arryTrans) {
+        foreach (UISprite sprite in helpshow.GetComponentsInChildren<UISprite>()) {
             Debug.Log(sprite.name);
             if (sprite.name  == "NextTechbtn") {
                 sprite.color = Color.green;
